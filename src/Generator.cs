@@ -44,9 +44,66 @@ namespace VezLego
             while (jePlan)
             {
                 Point j = new Point(0, 0);
+                Kostka[,] patro = new Kostka[specifikace.X, specifikace.Y];
+                List<KostkaPatra> kostkyPatra = new List<KostkaPatra>();
+
+                // Each empty cell gets the first brick of the pool that fits there, as it is or turned.
+                for (j.Y = 0; j.Y < specifikace.Y; j.Y++)
+                {
+                    for (j.X = 0; j.X < specifikace.X; j.X++)
+                    {
+                        if (patro[j.X, j.Y] != null)
+                            continue;
+                        for (int i = 0; i < kostkyProOvereni.Count; i++)
+                        {
+                            Kostka kostka = kostkyProOvereni[i];
+                            if (!Polozit(patro, j, kostka))
+                            {
+                                if (!kostka.LzeOtocit)
+                                    continue;
+                                kostka = kostka.Otocit();
+                                if (!Polozit(patro, j, kostka))
+                                    continue;
+                            }
+                            kostkyProOvereni.RemoveAt(i);
+                            kostkyPatra.Add(new KostkaPatra(j.X + 1, j.Y + 1, patra.Count + 1, kostka.Barva, kostka.Sirka, kostka.Delka));
+                            break;
+                        }
+                    }
+                }
+
+                // A layer that can't be filled is not part of the plan and ends it.
+                if (kostkyPatra.Count > 0 && JePlne(patro))
+                    patra.Add(new Patro(patra.Count + 1, kostkyPatra));
+                else
+                    jePlan = false;
             }
 
-            return null;
+            return new StavebniPlan(specifikace.X, specifikace.Y, specifikace.Typ, patra);
+        }
+
+        /// <summary>
+        /// polozi kostku do patra od bodu, jen kdyz je cela uvnitr patra a jen na prazdnych polich
+        /// </summary>
+        /// <returns>jestli se kostka polozila</returns>
+        private bool Polozit(Kostka[,] patro, Point bod, Kostka kostka)
+        {
+            if (bod.X + kostka.Sirka > patro.GetLength(0) || bod.Y + kostka.Delka > patro.GetLength(1))
+                return false;
+            for (int i = bod.X; i < bod.X + kostka.Sirka; i++)
+            {
+                for (int u = bod.Y; u < bod.Y + kostka.Delka; u++)
+                {
+                    if (patro[i, u] != null)
+                        return false;
+                }
+            }
+            for (int i = bod.X; i < bod.X + kostka.Sirka; i++)
+            {
+                for (int u = bod.Y; u < bod.Y + kostka.Delka; u++)
+                    patro[i, u] = kostka;
+            }
+            return true;
         }
 
         /// <summary>

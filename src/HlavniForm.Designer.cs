@@ -59,7 +59,6 @@ namespace VezLego
             // 
             // bResit
             // 
-            this.bResit.Enabled = false;
             this.bResit.Location = new System.Drawing.Point(161, 62);
             this.bResit.Name = "bResit";
             this.bResit.Size = new System.Drawing.Size(141, 61);

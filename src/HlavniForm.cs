@@ -17,6 +17,8 @@ namespace VezLego
             SpecifikaceVeze specifikace = SpecifikaceVeze.Parsuj("vstup.in");
             HlavniGenerator hg = new HlavniGenerator();
             StavebniPlan sp = hg.Generuj(specifikace);
+            KresleniForm k1 = new KresleniForm(sp);
+            k1.ShowDialog();
         }
 
         private void bKreslit_Click(object sender, EventArgs e)
