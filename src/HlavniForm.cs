@@ -17,16 +17,16 @@ namespace VezLego
             SpecifikaceVeze specifikace = SpecifikaceVeze.Parsuj("vstup.in");
             HlavniGenerator hg = new HlavniGenerator();
             StavebniPlan sp = hg.Generuj(specifikace);
-            KresleniForm k1 = new KresleniForm(sp);
-            k1.ShowDialog();
+            using (KresleniForm k1 = new KresleniForm(sp))
+                k1.ShowDialog();
         }
 
         private void bKreslit_Click(object sender, EventArgs e)
         {
             // The text box holds a file path, which StavebniPlan.Parsuj reads.
             StavebniPlan plan1 = StavebniPlan.Parsuj(tbPlan.Text);
-            KresleniForm k1 = new KresleniForm(plan1);
-            k1.ShowDialog();
+            using (KresleniForm k1 = new KresleniForm(plan1))
+                k1.ShowDialog();
         }
 
         private void bVybratSoubor_Click(object sender, EventArgs e)

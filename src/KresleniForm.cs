@@ -34,6 +34,9 @@ namespace VezLego
             Graphics g = e.Graphics;
 
             Patro patroVybrane = (Patro)lbPatra.SelectedItem;
+            // A plan with no layers (no brick fits the tower) has nothing to draw.
+            if (patroVybrane == null)
+                return;
 
             //scitam tak aby byly blokcy rovnomerne dyle platna
             int scitat = Math.Min(pbPlatno.Width, pbPlatno.Height) / Math.Max(plan.X, plan.Y);
@@ -41,7 +44,8 @@ namespace VezLego
             {
                 // Coordinates are 1-based, so X=1 starts at pixel 0. Each brick is filled first,
                 // then given a black outline.
-                g.FillRectangle((new Pen(pom.Barva)).Brush, (pom.X - 1) * scitat, (pom.Y - 1) * scitat, pom.Sirka * scitat, pom.Delka * scitat);
+                using (SolidBrush stetec = new SolidBrush(pom.Barva))
+                    g.FillRectangle(stetec, (pom.X - 1) * scitat, (pom.Y - 1) * scitat, pom.Sirka * scitat, pom.Delka * scitat);
                 g.DrawRectangle(Pens.Black, (pom.X - 1) * scitat, (pom.Y - 1) * scitat, pom.Sirka * scitat, pom.Delka * scitat);
             }
         }
@@ -56,6 +60,9 @@ namespace VezLego
         //Je to uplna nehorazna prasarna
         private void pbPohledy_Paint(object sender, PaintEventArgs e)
         {
+            if (plan.Patra.Count == 0)
+                return;
+
             // Holds every brick from all layers, filtered per view below.
             IEnumerable<KostkaPatra> pom = plan.Patra.SelectMany(p => p.Kostky);
             Graphics g = e.Graphics;
@@ -66,7 +73,8 @@ namespace VezLego
                 // The front view keeps bricks lying on row 1. Each layer is drawn one cell high.
                 foreach (KostkaPatra k in pom.Where(k => k.Y == 1))
                 {
-                    g.FillRectangle((new Pen(k.Barva)).Brush, (k.X - 1) * scitat, (k.Patro - 1) * scitat, k.Sirka * scitat, scitat);
+                    using (SolidBrush stetec = new SolidBrush(k.Barva))
+                        g.FillRectangle(stetec, (k.X - 1) * scitat, (k.Patro - 1) * scitat, k.Sirka * scitat, scitat);
                     g.DrawRectangle(Pens.Black, (k.X - 1) * scitat, (k.Patro - 1) * scitat, k.Sirka * scitat, scitat);
                 }
             }
@@ -76,7 +84,8 @@ namespace VezLego
                 // and Delka=2 on a plan with Y=4.
                 foreach (KostkaPatra k in pom.Where(k => k.Y + k.Delka == plan.Y + 1))
                 {
-                    g.FillRectangle((new Pen(k.Barva)).Brush, (k.X - 1) * scitat, (k.Patro - 1) * scitat, k.Sirka * scitat, scitat);
+                    using (SolidBrush stetec = new SolidBrush(k.Barva))
+                        g.FillRectangle(stetec, (k.X - 1) * scitat, (k.Patro - 1) * scitat, k.Sirka * scitat, scitat);
                     g.DrawRectangle(Pens.Black, (k.X - 1) * scitat, (k.Patro - 1) * scitat, k.Sirka * scitat, scitat);
                 }
             }
@@ -85,7 +94,8 @@ namespace VezLego
                 // The top view draws only the last layer.
                 foreach (KostkaPatra k in plan.Patra[plan.Patra.Count - 1].Kostky)
                 {
-                    g.FillRectangle((new Pen(k.Barva)).Brush, (k.X - 1) * scitat, (k.Y - 1) * scitat, k.Sirka * scitat, k.Delka * scitat);
+                    using (SolidBrush stetec = new SolidBrush(k.Barva))
+                        g.FillRectangle(stetec, (k.X - 1) * scitat, (k.Y - 1) * scitat, k.Sirka * scitat, k.Delka * scitat);
                     g.DrawRectangle(Pens.Black, (k.X - 1) * scitat, (k.Y - 1) * scitat, k.Sirka * scitat, k.Delka * scitat);
                 }
             }
@@ -94,7 +104,8 @@ namespace VezLego
                 // The bottom view draws only the first layer.
                 foreach (KostkaPatra k in plan.Patra[0].Kostky)
                 {
-                    g.FillRectangle((new Pen(k.Barva)).Brush, (k.X - 1) * scitat, (k.Y - 1) * scitat, k.Sirka * scitat, k.Delka * scitat);
+                    using (SolidBrush stetec = new SolidBrush(k.Barva))
+                        g.FillRectangle(stetec, (k.X - 1) * scitat, (k.Y - 1) * scitat, k.Sirka * scitat, k.Delka * scitat);
                     g.DrawRectangle(Pens.Black, (k.X - 1) * scitat, (k.Y - 1) * scitat, k.Sirka * scitat, k.Delka * scitat);
                 }
             }
@@ -103,7 +114,8 @@ namespace VezLego
                 // Left and right views lay bricks along Y, using Delka for their width.
                 foreach (KostkaPatra k in pom.Where(k => k.X == 1))
                 {
-                    g.FillRectangle((new Pen(k.Barva)).Brush, (k.Y - 1) * scitat, (k.Patro - 1) * scitat, k.Delka * scitat, scitat);
+                    using (SolidBrush stetec = new SolidBrush(k.Barva))
+                        g.FillRectangle(stetec, (k.Y - 1) * scitat, (k.Patro - 1) * scitat, k.Delka * scitat, scitat);
                     g.DrawRectangle(Pens.Black, (k.Y - 1) * scitat, (k.Patro - 1) * scitat, k.Delka * scitat, scitat);
                 }
             }
@@ -113,7 +125,8 @@ namespace VezLego
                 // Sirka=2 on a plan with X=5.
                 foreach (KostkaPatra k in pom.Where(k => k.X + k.Sirka == plan.X + 1 || k.X == plan.X + 1))
                 {
-                    g.FillRectangle((new Pen(k.Barva)).Brush, (k.Y - 1) * scitat, (k.Patro - 1) * scitat, k.Delka * scitat, scitat);
+                    using (SolidBrush stetec = new SolidBrush(k.Barva))
+                        g.FillRectangle(stetec, (k.Y - 1) * scitat, (k.Patro - 1) * scitat, k.Delka * scitat, scitat);
                     g.DrawRectangle(Pens.Black, (k.Y - 1) * scitat, (k.Patro - 1) * scitat, k.Delka * scitat, scitat);
                 }
             }

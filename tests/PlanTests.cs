@@ -83,5 +83,23 @@ namespace VezLego.Tests
             Assert.Equal(3, plan.Patra[0].Kostky.Count);
             Assert.Equal(new[] { "R  1x2  3", "B  2x2  1", "R  2x3  1" }, plan.Specifikace().Select(k => k.ToString()));
         }
+
+        [Fact]
+        public void Kreslit_PlanBezPaterNekresliZadnouKostku()
+        {
+            StavebniPlan plan = new HlavniGenerator().Generuj(SpecifikaceVeze.Parsuj(Soubor("P 2 2\nR 1 3 3\n")));
+
+            Assert.Empty(plan.Patra);
+            using (KresleniForm form = new KresleniForm(plan))
+            {
+                form.Show();
+                Barva(Prvek<PictureBox>(form, "pbPlatno"), 15, 15);
+                foreach (string pohled in new[] { "rbShora", "rbSpoda" })
+                {
+                    Prvek<RadioButton>(form, pohled).Checked = true;
+                    Barva(Prvek<PictureBox>(form, "pbPohledy"), 15, 15);
+                }
+            }
+        }
     }
 }
