@@ -85,7 +85,7 @@ namespace VezLego.Tests
         }
 
         [Fact]
-        public void Kreslit_PlanBezPaterNekresliZadnouKostku()
+        public void Vyresit_PlanBezPaterOknoNespadne()
         {
             StavebniPlan plan = new HlavniGenerator().Generuj(SpecifikaceVeze.Parsuj(Soubor("P 2 2\nR 1 3 3\n")));
 
