@@ -61,7 +61,7 @@ namespace VezLego
             if(otacet)
                 return Sirka <= specifikace.X && Delka <= specifikace.Y && Otocit().VejdeSe(specifikace, false);
             else
-                return Sirka <= specifikace.X && !(Delka > specifikace.Y);
+                return Sirka <= specifikace.X && Delka <= specifikace.Y;
         }
 
 
